@@ -11,7 +11,7 @@ namespace SqlServerStandIn
 {
     public class SqlServerConnection : DbConnection
     {
-        public const string DefaultConnectionString = "Server=localhost;Database=dbo;User ID=orders;Password=orders";
+        const string DefaultConnectionString = "Server=localhost;Database=dbo;User ID=orders;Password=orders";
 
         readonly MySqlConnection inner;
 
@@ -24,7 +24,6 @@ namespace SqlServerStandIn
         public SqlServerConnection(string connectionString)
         {
             inner = new MySqlConnection(connectionString);
-            inner.StateChange += (sender, e) => OnStateChange(e);
         }
 
         public override string ConnectionString
