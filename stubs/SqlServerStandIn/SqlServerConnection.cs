@@ -17,13 +17,8 @@ namespace SqlServerStandIn
 
         /// <summary>Connects to the database that the ORDERS_CONNECTION setting names, else the local one.</summary>
         public SqlServerConnection()
-            : this(Environment.GetEnvironmentVariable("ORDERS_CONNECTION") ?? DefaultConnectionString)
         {
-        }
-
-        public SqlServerConnection(string connectionString)
-        {
-            inner = new MySqlConnection(connectionString);
+            inner = new MySqlConnection(Environment.GetEnvironmentVariable("ORDERS_CONNECTION") ?? DefaultConnectionString);
         }
 
         public override string ConnectionString
