@@ -10,7 +10,7 @@ CREATE TABLE tblOrder (
     ProductID INT,
     UnderwriterID INT,
     PrimaryContactID INT,
-    EstimatedSettlementDate DATETIME,
+    EstimatedSettlementDate DATETIME(6),
     SalesPrice DECIMAL(18,0),
     LoanAmount DECIMAL(18,0),
     LoanNumber VARCHAR(1000),

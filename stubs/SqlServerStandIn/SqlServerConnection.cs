@@ -165,11 +165,14 @@ namespace SqlServerStandIn
                 return inner.ExecuteReader(behavior);
             }
 
-            /// <summary>Turns the T-SQL of CommandText into MariaDB's on the inner command.</summary>
+            /// <summary>Turns the T-SQL of CommandText into MariaDB's on the inner command; decimals are rounded to their parameter's scale, as SQL Server stores and compares them.</summary>
             void Translate()
             {
                 inner.Connection = connection.inner;
                 inner.Transaction = transaction == null ? null : transaction.Inner;
+                foreach (MySqlParameter parameter in inner.Parameters)
+                    if (parameter.Value is decimal && parameter.Precision > 0)
+                        parameter.Value = Math.Round((decimal)parameter.Value, parameter.Scale, MidpointRounding.AwayFromZero);
                 string sql = CommandText;
                 Match exec = Exec.Match(sql);
                 if (exec.Success)

@@ -66,6 +66,27 @@ namespace TaltaVex.Tests
         }
 
         [Fact]
+        public void OrderWithCentsAndATimeOfDayIsChangedByTheContextThatRecordedIt()
+        {
+            var order = new tblOrder { FileNumber = "F-" + Guid.NewGuid().ToString("N"), SalesPrice = 350000.50m, EstimatedSettlementDate = new DateTime(2027, 1, 15, 10, 30, 15, 250) };
+            using (var db = NewContext())
+            {
+                db.tblOrders.InsertOnSubmit(order);
+                db.SubmitChanges();
+                order.Notes = "Title ordered";
+                db.SubmitChanges();
+            }
+
+            using (var db = NewContext())
+            {
+                var changed = db.tblOrders.Single(o => o.RequestID == order.RequestID);
+                Assert.Equal("Title ordered", changed.Notes);
+                Assert.Equal(350001m, changed.SalesPrice);
+                Assert.Equal(order.EstimatedSettlementDate, changed.EstimatedSettlementDate);
+            }
+        }
+
+        [Fact]
         public void SecondContextSavingOverTheSameOrderMeetsAConflict()
         {
             string fileNumber = "F-" + Guid.NewGuid().ToString("N");
