@@ -30,7 +30,7 @@ static class Program
 
         using (var db = new OrderDataContext(new SqlServerConnection()))
         {
-            var order = db.tblOrders.First(o => o.FileNumber == fileNumber);
+            var order = db.tblOrders.OrderByDescending(o => o.RequestID).First(o => o.FileNumber == fileNumber);
             order.Notes = "Opened " + DateTime.Now.ToString("yyyy-MM-dd HH:mm");
             db.SubmitChanges();
             foreach (var address in db.tblPropertyAddresses.Where(a => a.RequestID == order.RequestID))
