@@ -7,13 +7,13 @@ namespace TaltaVex
 	using System.Data;
 	using System.Linq.Expressions;
 	
+	/// <summary>
+	/// Row shape for the order-types-by-zip procedure result. Unlike the table classes, it
+	/// raises no change events, so the setters only store a differing value.
+	/// </summary>
 	public partial class uspOrderTypesbyZipCodeResult
 	{
 		
-		/// <summary>
-		/// Row shape for the order-types-by-zip procedure result. Unlike the table classes, it
-		/// raises no change events, so the setters only store a differing value.
-		/// </summary>
 		private int _OrderTypeID;
 		
 		private string _OrderTypeDescription;
